@@ -48,6 +48,26 @@ public class LanguageLoaderTests
     }
 
     [Fact]
+    public void LanguageChosenInOneRunAppliesAtTheNextStart()
+    {
+        PlayerPrefs.SetInt("GLC", 0);
+        LanguageLoader firstRun = Loader();
+        Call(firstRun, "Start");
+        Call(firstRun, "Update");
+        AppCount.LanguageSelected = 3;
+        AppCount.LanguageChanged = true;
+        Call(firstRun, "Update");
+
+        LanguageLoader nextRun = Loader();
+        Call(nextRun, "Start");
+        Call(nextRun, "Update");
+
+        Assert.Equal(3, AppCount.LanguageSelected);
+        Assert.Equal("Opções", PlayerPrefs.GetString("LANG3"));
+        Assert.Equal("Tiempo Esgotado", PlayerPrefs.GetString("LANG56"));
+    }
+
+    [Fact]
     public void SavedLanguageOfZeroGivesEnglish()
     {
         PlayerPrefs.SetInt("GLC", 1);
@@ -68,7 +88,10 @@ public class LanguageLoaderTests
 
         Call(loader, "Update");
 
+        Assert.Equal("Play", PlayerPrefs.GetString("LANG0"));
         Assert.Equal("Options", PlayerPrefs.GetString("LANG3"));
+        Assert.Equal("Times Up", PlayerPrefs.GetString("LANG56"));
+        Assert.Equal("Previous Episode", PlayerPrefs.GetString("LANG57"));
         Assert.StartsWith("According to the attendant who found Mr. Smith's body,", PlayerPrefs.GetString("1DialogGet0"));
         Assert.StartsWith("Congratulations, you have solved", PlayerPrefs.GetString("18DialogGet4"));
         Assert.Equal(2, PlayerPrefs.GetInt("8CharGet1"));

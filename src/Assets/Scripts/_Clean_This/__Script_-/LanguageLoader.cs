@@ -32,7 +32,7 @@ public class LanguageLoader : MonoBehaviour
         Spanish_Dialogs = new string[IndexSize];
         Portuguese_Dialogs = new string[IndexSize];
 
-        UN_KEY_COMMONLANG = new int[IndexSize];
+        UN_KEY_COMMONLANG = new int[58];
         UN_KEY_COMMONLANG[0] = 0;
         UN_KEY_COMMONLANG[1] = 99;
         UN_KEY_COMMONLANG[2] = 2;
@@ -100,7 +100,7 @@ public class LanguageLoader : MonoBehaviour
         UN_KEY_COMMONLANG[55] = 55;
 
         UN_KEY_COMMONLANG[56] = 56;
-        UN_KEY_COMMONLANG[56] = 57;
+        UN_KEY_COMMONLANG[57] = 57;
         
 
 
@@ -167,7 +167,7 @@ public class LanguageLoader : MonoBehaviour
         USA[54] = "Play";
         USA[55] = "Congratulations";
         USA[56] = "Times Up";
-        USA[56] = "Previous Episode";
+        USA[57] = "Previous Episode";
 
 
         //-------- TEXT ENGLISH SPANISH------------//
@@ -234,7 +234,7 @@ public class LanguageLoader : MonoBehaviour
         Spanish[54] = "Jugar";
         Spanish[55] = "Enhorabuena";
         Spanish[56] = "Se acabó el tiempo";
-        Spanish[56] = "Anterior Episodio";
+        Spanish[57] = "Anterior Episodio";
 
         //--------TEXT IN PORTUGUESE-----------//
         
@@ -300,7 +300,7 @@ public class LanguageLoader : MonoBehaviour
         Portuguese[54] = "Jogar";
         Portuguese[55] = "Parabéns";
         Portuguese[56] = "Tiempo Esgotado";
-        Portuguese[56] = "Anterior Episódio";
+        Portuguese[57] = "Anterior Episódio";
 
 
         //UkeyFor----DICTIONARY----------//
@@ -671,6 +671,7 @@ public class LanguageLoader : MonoBehaviour
         {
             AppCount.LanguageSelected = 1;
             PlayerPrefs.SetInt("SelectedLanuuage", 1);
+            PlayerPrefs.SetInt("GLC", 1);
         }
         else
         {
